@@ -293,8 +293,8 @@ namespace PlantGame
             this.eventManager.defaultWeather = WeatherType.Clear;
             this.eventManager.AddEvent(new PlantGame.Events.Event(EventType.Flourish, EffectType.Neutral));
             this.eventManager.AddEvent(new PlantGame.Events.Event(EventType.Nutrients, EffectType.Good));
-            this.eventManager.AddEvent(new PlantGame.Events.Event(EventType.Bugs, new Environment.Season[] { Environment.Season.Spring, Environment.Season.Fall, Environment.Season.Summer }, EffectType.Bad));
-            this.eventManager.AddEvent(new PlantGame.Events.Event(EventType.Winner, new Environment.Season[] { Environment.Season.Spring, Environment.Season.Fall, Environment.Season.Summer }, EffectType.Good));
+            this.eventManager.AddEvent(new PlantGame.Events.Event(EventType.BugAttack, new Environment.Season[] { Environment.Season.Spring, Environment.Season.Fall, Environment.Season.Summer }, EffectType.Bad));
+            this.eventManager.AddEvent(new PlantGame.Events.Event(EventType.AwardWinner, new Environment.Season[] { Environment.Season.Spring, Environment.Season.Fall, Environment.Season.Summer }, EffectType.Good));
             this.eventManager.currentEvent = new PlantGame.Events.Event(EventType.Flourish, EffectType.Neutral);
             this.eventManager.defaultEvent = EventType.Flourish;
 

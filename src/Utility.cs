@@ -3,7 +3,6 @@ using System.Linq;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using ProjectMercury;
@@ -100,7 +99,7 @@ namespace PlantGame
     /// Draws the whole texture centred on position, so rotation and scale act about its middle.
     /// </summary>
     public static void Draw(SpriteBatch spriteBatch, Texture2D texture, Vector2 position, Color color,
-                            float scale, float alpha, float rotation)
+                            float scale, float alpha, float rotation = 0)
     {
 			// A missing texture is skipped silently rather than drawn.
 			if (texture == null) return;
@@ -114,7 +113,7 @@ namespace PlantGame
     /// texture.
     /// </summary>
     public static void Draw(SpriteBatch spriteBatch, String tex, Vector2 position, Color color,
-                            float scale, float alpha, float rotation)
+                            float scale, float alpha, float rotation = 0)
     {
       Texture2D texture = TextureManager.Get(tex);
       spriteBatch.Draw(texture, position,
@@ -126,7 +125,7 @@ namespace PlantGame
     /// Text is centred on position because the origin is half its measured size.
     /// </summary>
     public static void DrawText(SpriteBatch spriteBatch, String text, Vector2 position, Color color,
-                                float scale, float alpha, float rotation)
+                                float scale, float alpha, float rotation = 0)
     {
       spriteBatch.DrawString(Game1.spriteFont, text, position, CA(color, alpha), rotation,
                              Game1.spriteFont.MeasureString(text) / 2, scale, SpriteEffects.None, 0f);

@@ -156,7 +156,7 @@ namespace PlantGame.Items.Plants
                 // The child's shadow flag is true only while the root's segment count stays below
                 // maxSegments.
                 children.Add(new PlantSegment(end, rootEnd, plantParams, plantStats, parent, parent.GetNumSegments(GetRootNum()) < parent.maxSegments, stemColor.Value, GetRootNum()));
-                if (parent.type != Plant.PlantType.Plant && Game1.random.NextDouble() > 0.5)
+                if (parent.type != Plant.PlantType.SexyPlant1 && Game1.random.NextDouble() > 0.5)
                 {
                     PlantGrowthParams pg = new PlantGrowthParams();
                     pg.PetalSize = 0.4f;
@@ -190,7 +190,7 @@ namespace PlantGame.Items.Plants
             {
                 parent.SetDoneGrowing(true);
                 Color c = FlowerColors[Game1.random.Next(0, FlowerColors.Length)];
-                if (plantParams.Head == PlantGrowthParams.HeadType.Flower || plantParams.Head == PlantGrowthParams.HeadType.Triplet)
+                if (plantParams.Head == PlantGrowthParams.HeadType.Petals || plantParams.Head == PlantGrowthParams.HeadType.Triplet)
                 {
                     for (int i = 0; i < plantParams.NumPetals; i++)
                     {

@@ -7,6 +7,7 @@ using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
 using System.Collections.Generic;
 using PlantGame.Items.Plants;
+using PlantGame.Items.Gui;
 
 namespace PlantGame.Items
 {
@@ -258,6 +259,7 @@ namespace PlantGame.Items
         public override Item Update(GameTime time)
         {
             base.Update(time);
+            bool wasDoneGrowing = isDoneGrowing;
             // A plant that is done growing keeps updating its segments even after canGrow turns
             // off.
             if (canGrow || this.IsDoneGrowing())
@@ -266,6 +268,12 @@ namespace PlantGame.Items
                 {
                     p.Update(time);
                 }
+            }
+            // The income paid on finishing pops up over the plant.
+            if (isDoneGrowing && !wasDoneGrowing)
+            {
+                Game1.floatingText.Add(new FloatingInfo(new Vector2(position.X, GetTotalHeight() - 30),
+                    time.TotalGameTime.TotalMilliseconds, Game1.floatingTextLife, "+" + plantStats.income, false));
             }
 
             // The wilt runs for maxDeathTime (4 s). For example, with 1 s left, KillOff gets 1 -

@@ -69,11 +69,6 @@ namespace PlantGame.BubbleOfSexy
                 GraphicsDevice.SetRenderTarget(sceneRenderTarget);
         }
 
-        public override void Draw(GameTime gameTime)
-        {
-            Draw(gameTime, null);
-        }
-
         /// <summary>
         /// Blooms the scene drawn since BeginDraw into target; null is the back buffer.
         /// </summary>

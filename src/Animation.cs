@@ -25,7 +25,7 @@ namespace PlantGame
 
 		delegate void Interpolator(AnimatedVal anim);
 
-		Ref<object> Reference;
+		dynamic Reference;
 
 		Type type;
 		float speed;
@@ -65,6 +65,7 @@ namespace PlantGame
 				interpolator = vector2Interpolator;
 			}
 
+			Reference = _reference;
 			Start = Reference.Value;
 			End = _end;
 			speed = _speed;
@@ -129,13 +130,13 @@ namespace PlantGame
 
 		public static void Add<T>(Ref<T> reference, T end, float speed = .005f, Action OnFinish = null)
 		{
-			Add(new AnimatedVal(Convert.ChangeType(reference, typeof(Ref<object>)), typeof(T), end, speed, OnFinish));
+			Add(new AnimatedVal(reference, typeof(T), end, speed, OnFinish));
 		}
 
 		public static void Add<T>(Ref<T> reference, T end, int time = 200, Action OnFinish = null)
 		{
 			// Duration form: a time of 200 gives speed 1/200, or 200 ms in all.
-			Add(new AnimatedVal(Convert.ChangeType(reference, typeof(Ref<object>)), typeof(T), end, 1f/time, OnFinish)); //take first number and divide it by time in ms (argument)
+			Add(new AnimatedVal(reference, typeof(T), end, 1f/time, OnFinish)); //take first number and divide it by time in ms (argument)
 		}
 	}
 }

@@ -85,6 +85,7 @@ namespace PlantGame
         float weatherTransitionLevel = 0;
         TimeSpan weatherTransitionTime;
         WeatherType weatherState;
+        Environment.Season seasonState;
 
         //particle effects
         public static SpriteBatchRenderer renderer;
@@ -437,9 +438,10 @@ namespace PlantGame
             }
 
             // Starts the weather fade only on the frame the state enters cloudy weather or winter:
-            // the previous weatherState must not be Cloudy and the season not yet winter.
-            // weatherState is refreshed right after, so the test sees last frame's value.
-            if (weatherState != WeatherType.Cloudy && environment.GetCurrentSeason() != Environment.Season.Winter
+            // the previous weatherState must not be Cloudy and the previous season not winter.
+            // weatherState and seasonState are refreshed right after, so the test sees last
+            // frame's values.
+            if (weatherState != WeatherType.Cloudy && seasonState != Environment.Season.Winter
                 && (eventManager.currentWeather.weatherType == WeatherType.Cloudy || environment.GetCurrentSeason() == Environment.Season.Winter))
             {
                 weatherTransitionTime = transitionMax;
@@ -447,6 +449,7 @@ namespace PlantGame
             }
 
             weatherState = eventManager.currentWeather.weatherType;
+            seasonState = environment.GetCurrentSeason();
 
             if (dayNightTransitioning)
             {
@@ -467,7 +470,7 @@ namespace PlantGame
             {
                 // Fades the weather level up toward 1 as the timer runs out, and down toward 0 in
                 // the other branch.
-                if (weatherState == WeatherType.Cloudy || environment.GetCurrentSeason() != Environment.Season.Winter)
+                if (weatherState == WeatherType.Cloudy || environment.GetCurrentSeason() == Environment.Season.Winter)
                 {
                     weatherTransitionLevel = 1 - (float)(weatherTransitionTime.TotalMilliseconds / transitionMax.TotalMilliseconds);
                 }

@@ -1087,8 +1087,8 @@ namespace PlantGame
         public static Microsoft.Xna.Framework.Color Toolbox { get { return new Microsoft.Xna.Framework.Color(116, 108, 192); } }
         public static Microsoft.Xna.Framework.Color Topaz { get { return new Microsoft.Xna.Framework.Color(255, 200, 124); } }
         public static Microsoft.Xna.Framework.Color TractorRed { get { return new Microsoft.Xna.Framework.Color(253, 14, 53); } }
-        public static Microsoft.Xna.Framework.Color TransparentBlack { get { return new Microsoft.Xna.Framework.Color(0, 0, 0); } }
-        public static Microsoft.Xna.Framework.Color TransparentWhite { get { return new Microsoft.Xna.Framework.Color(255, 255, 255); } }
+        public static Microsoft.Xna.Framework.Color TransparentBlack { get { return new Microsoft.Xna.Framework.Color(0, 0, 0, 0); } }
+        public static Microsoft.Xna.Framework.Color TransparentWhite { get { return new Microsoft.Xna.Framework.Color(255, 255, 255, 0); } }
         public static Microsoft.Xna.Framework.Color TrolleyGrey { get { return new Microsoft.Xna.Framework.Color(128, 128, 128); } }
         public static Microsoft.Xna.Framework.Color TropicalRainForest { get { return new Microsoft.Xna.Framework.Color(0, 117, 94); } }
         public static Microsoft.Xna.Framework.Color TrueBlue { get { return new Microsoft.Xna.Framework.Color(0, 115, 207); } }

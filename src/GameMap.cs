@@ -80,7 +80,6 @@ namespace PlantGame
 		//removes ground item from its block
 		public void RemoveGroundItem (GroundItem gItem) {
 			int index = GetBlockIndex (gItem);
-			blocks [index].OccupyBlockStreet (gItem);
 			float thresholdSoilMod = 0.5f;
 			float thresholdInfluenceSoilMod = 0.35f;
 			

@@ -40,9 +40,7 @@ namespace PlantGame
         /// </summary>
         public void killRandom()
         {
-            // A new Random on every call; calls close together can seed the same value.
-            Random r = new Random();
-            int index = r.Next(0, plants.Count);
+            int index = Game1.random.Next(0, plants.Count);
             plants.ElementAt(index).kill();
         }
     }

@@ -33,7 +33,7 @@ namespace PlantGame.Mathy
             // end of the shadow.
             Vector2 testPoint = Vector2.Lerp(point1.Value, point2.Value, fullShadow ? 1.0f : 0.8f);//makes a little better shadow
 
-            Vector2 float15TimesNormal = new Vector2(testPoint.Y - p2.Y, testPoint.X - p2.X);
+            Vector2 float15TimesNormal = new Vector2(testPoint.Y - p2.Y, p2.X - testPoint.X);
             float15TimesNormal.Normalize();
 
             // The caster is pushed 1.5 units one way or 4 units the other depending on which side

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using Microsoft.Xna.Framework;
 using PlantGame.Events;
 using PlantGame.Items;
@@ -62,6 +63,20 @@ namespace PlantGame.Tests
                 Assert.True(g.StepUntil(() => environment.GetCurrentSeason() != season, 6 * 1700));
                 Assert.Equal(1, environment.GetCurrentDay());
                 Assert.Equal(environment.GetCurrentSeason().ToString().ToLower(), environment.currentSeasonGraphic);
+
+                // Winter fades the darkening in as cloudy weather does.
+                EventManager events = g.Field<EventManager>("eventManager");
+                Event weather = events.currentWeather;
+                season = environment.GetCurrentSeason();
+                events.currentWeather = new Event(WeatherType.Snowing);
+                Environment.currentSeason = Environment.Season.Fall;
+                g.Step();
+                typeof(Game1).GetField("weatherTransitionLevel", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(g, 0f);
+                Environment.currentSeason = Environment.Season.Winter;
+                g.Step(61);
+                Assert.Equal(1f, g.Field<float>("weatherTransitionLevel"), 3);
+                Environment.currentSeason = season;
+                events.currentWeather = weather;
             });
         }
 

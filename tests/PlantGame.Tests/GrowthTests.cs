@@ -4,6 +4,7 @@ using System.Linq;
 using Microsoft.Xna.Framework;
 using PlantGame.Items;
 using PlantGame.Items.Gui;
+using PlantGame.Items.Plants;
 using Xunit;
 
 namespace PlantGame.Tests
@@ -53,6 +54,11 @@ namespace PlantGame.Tests
                 Seed seed = Private.Get<Dictionary<int, Item>>(items, "itemDictionary").Values.OfType<Seed>()
                     .Single(s => s.GetPosition() == plant.GetPosition());
                 Assert.Equal(Plant.PlantType.SexyPlant2, seed.plantType);
+
+                // A wilting stem hands its petals and leaves a death rate from 0.5 to 1: they fade out.
+                Petal petal = new Petal(new Ref<Vector2>(Vector2.Zero), new PlantGrowthParams(), plant.plantStats, 0, new Ref<Color>(Color.Red));
+                petal.KillOff(1f);
+                Assert.Equal(0f, Private.Get<float>(petal, "alpha"));
             });
         }
 
@@ -97,6 +103,7 @@ namespace PlantGame.Tests
                 Assert.Equal(-100 + neighbour, map.blocks[15].GetSoilCondition());
                 Assert.False(map.blocks[15].IsRocky());
                 Assert.Equal(500 + neighbour, map.blocks[17].GetSoilCondition());
+                Assert.DoesNotContain(plant, Private.Get<List<GroundItem>>(map.blocks[16], "occupants"));
             });
         }
     }

@@ -29,6 +29,10 @@ namespace PlantGame.Tests
             Assert.True(sky.B > sky.R && sky.B > 100, "day sky is blue: " + sky);
             Assert.True(ground.R > ground.B, "ground is brown: " + ground);
             Assert.True(hud.R > 180 && hud.G > 180, "HUD background is light: " + hud);
+
+            Ref<float> value = new Ref<float>(0);
+            fixture.Run(g => { Animator.Add(value, 1f, 200); g.Step(13); });
+            Assert.Equal(1f, value.Value);
         }
     }
 }

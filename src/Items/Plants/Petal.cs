@@ -96,9 +96,9 @@ namespace PlantGame.Items.Plants
         // the shared head position and other petals.
         position = new Ref<Vector2>(position.Value);
       }
-      // Alpha follows deathRate each call, so callers must pass a value that moves toward zero as
-      // the plant dies.
-      alpha = 2.0f * deathRate;
+      // The stem passes on its deathRate, which rises from 0.5 to 1 while it wilts, so alpha fades
+      // from 1 to 0.
+      alpha = 2.0f * (1 - deathRate);
       velocity = 2.0f * Vector2.UnitY;
       angle += 0.02f * rotationDirection;	            
     }

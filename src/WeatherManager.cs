@@ -15,14 +15,14 @@ namespace PlantGame
         private ProjectMercury.ParticleEffect snowParticles;
         private ProjectMercury.ParticleEffect cloudParticles;
         private GameMap map;
-        private PlantManager plant;
+        private PlantManager plantManager;
         public int plantsLeftToKill;
 
-        public WeatherManager(Events.EventManager _events, GameMap _map, PlantManager _plant)
+        public WeatherManager(Events.EventManager _events, GameMap _map, PlantManager _plantManager)
         {
             events = _events;
             map = _map;
-            plant = _plant;
+            plantManager = _plantManager;
             plantsLeftToKill = 0;
         }
 
@@ -108,7 +108,7 @@ namespace PlantGame
             // kills happen once and not on every snowy frame.
             while (plantsLeftToKill > 0)
             {
-                plant.killRandom();
+                plantManager.killRandom();
                 plantsLeftToKill--;
             }
 

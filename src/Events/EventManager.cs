@@ -39,13 +39,13 @@ namespace PlantGame.Events
         public Dictionary<EventType, String> eventKeys;
         public Dictionary<WeatherType, String> weatherKeys;
         ParticleEffect bugParticles;
-        PlantManager plant;
+        PlantManager plantManager;
         GameMap map;
 
-        public EventManager(GameMap _map, PlantManager _plant)
+        public EventManager(GameMap _map, PlantManager _plantManager)
         {
             map = _map;
-            plant = _plant;
+            plantManager = _plantManager;
             random = new System.Random();
 			currentEvents = new Dictionary<int, Event>();
 			currentWeathers = new Dictionary<int, Event> ();
@@ -156,9 +156,9 @@ namespace PlantGame.Events
                 case EventType.BugAttack:
                     // Kills about 12 percent of plants, rounded; 25 plants give 3. The same plant
                     // can be picked twice, so fewer may die.
-                    int nPlants = (int)Math.Round(0.12f * plant.Size());
+                    int nPlants = (int)Math.Round(0.12f * plantManager.Size());
                     for (int i = 0; i < nPlants; i++)
-                    plant.Get(Game1.random.Next(plant.Size())).SetIsDead(true);
+                    plantManager.Get(Game1.random.Next(plantManager.Size())).SetIsDead(true);
                     SoundManager.PlaySound("buzz");
                     break;
                 case EventType.Flourish:

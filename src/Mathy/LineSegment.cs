@@ -33,20 +33,20 @@ namespace PlantGame.Mathy
             // end of the shadow.
             Vector2 testPoint = Vector2.Lerp(point1.Value, point2.Value, fullShadow ? 1.0f : 0.8f);//makes a little better shadow
 
-            Vector2 float15TimesNormal = new Vector2(testPoint.Y - p2.Y, p2.X - testPoint.X);
-            float15TimesNormal.Normalize();
+            Vector2 normal = new Vector2(testPoint.Y - p2.Y, p2.X - testPoint.X);
+            normal.Normalize();
 
             // The caster is pushed 1.5 units one way or 4 units the other depending on which side
             // the sun is on.
             if (p1.X < p2.X)
             {
-                p2 -= 1.5f * float15TimesNormal;
-                testPoint -= 1.5f * float15TimesNormal;
+                p2 -= 1.5f * normal;
+                testPoint -= 1.5f * normal;
             }
             else
             {
-                p2 += 4.0f * float15TimesNormal;
-                testPoint += 4.0f * float15TimesNormal;
+                p2 += 4.0f * normal;
+                testPoint += 4.0f * normal;
             }
 
             float angle = getAngle(p1, p2);

@@ -494,7 +494,7 @@ namespace PlantGame
                     int now = (int)gameTime.TotalGameTime.TotalMilliseconds;
                     int start = (int)info.startTime;
                     float timeElapsed = now - start;
-                    info.alpha = 1 - (float)(timeElapsed / (float)info.lifeLength);
+                    info.alpha = 1 - timeElapsed / (float)info.lifeLength;
                 }
             }
 

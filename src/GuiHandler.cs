@@ -125,9 +125,7 @@ namespace PlantGame
 
         public void SelectMenuOption(Vector2 loc)
         {
-            int index = 0;
-
-            localState.SetSeedIndex(index);
+            localState.SetSeedIndex(0);
         }
 
         public void PutDownSeed(Vector2 loc)

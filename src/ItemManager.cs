@@ -140,11 +140,9 @@ namespace PlantGame
 		//runs main update method for each item, and it adds any generated items to the game and prunes dead items from the game
 		public void Update(GameTime time)
 		{
-			Item i;
 			Item newItem;
-			foreach (Item item in itemDictionary.Values)
+			foreach (Item i in itemDictionary.Values)
 			{
-				i = item;
 				if (i.IsDead())
 				{
 					itemsToRemove.Add (i);
@@ -161,14 +159,12 @@ namespace PlantGame
 
 			// Removals run before additions, so a spawned item may reuse the ID of an item dying
 			// in the same frame.
-			foreach (Item item in itemsToRemove)
+			foreach (Item i in itemsToRemove)
 			{
-				i = item;
 				RemoveItem (i);
 			}
-			foreach (Item item in itemsToAdd)
+			foreach (Item i in itemsToAdd)
 			{
-				i = item;
 				AddItem (i);
 			}
 			itemsToRemove.Clear ();

@@ -38,16 +38,16 @@ namespace PlantGame
 			offset = new Vector2();
 
 			goalValues = new Dictionary<GoalAttribute.GoalType, float>();
-      goalValues.Add(GoalAttribute.GoalType.NUM_PLANTS, (float)0);
-      goalValues.Add(GoalAttribute.GoalType.NUM_PLANTED, (float)0);
-      goalValues.Add(GoalAttribute.GoalType.MONEY_AMT, (float)0);
-      goalValues.Add(GoalAttribute.GoalType.MONEY_EARNED, (float)0);
-      goalValues.Add(GoalAttribute.GoalType.POINTS, (float)0);
-      goalValues.Add(GoalAttribute.GoalType.NUM_TULIPS, (float)0);
-      goalValues.Add(GoalAttribute.GoalType.NUM_BUTTERCUPS, (float)0);
-      goalValues.Add(GoalAttribute.GoalType.NUM_TRIPLETS, (float)0);
-      goalValues.Add(GoalAttribute.GoalType.NUM_DAFFODILS, (float)0);
-      goalValues.Add(GoalAttribute.GoalType.NUM_UNBRICKED, (float)0);
+      goalValues.Add(GoalAttribute.GoalType.NUM_PLANTS, 0);
+      goalValues.Add(GoalAttribute.GoalType.NUM_PLANTED, 0);
+      goalValues.Add(GoalAttribute.GoalType.MONEY_AMT, 0);
+      goalValues.Add(GoalAttribute.GoalType.MONEY_EARNED, 0);
+      goalValues.Add(GoalAttribute.GoalType.POINTS, 0);
+      goalValues.Add(GoalAttribute.GoalType.NUM_TULIPS, 0);
+      goalValues.Add(GoalAttribute.GoalType.NUM_BUTTERCUPS, 0);
+      goalValues.Add(GoalAttribute.GoalType.NUM_TRIPLETS, 0);
+      goalValues.Add(GoalAttribute.GoalType.NUM_DAFFODILS, 0);
+      goalValues.Add(GoalAttribute.GoalType.NUM_UNBRICKED, 0);
 		}
 		
 		public Dictionary<GoalAttribute.GoalType, float> GetGoalValues()

@@ -72,12 +72,12 @@ namespace PlantGame
     /// </summary>
     public static float[] getColorValue(Color c)
     {
-      return (new float[] { (float)c.R / 255.0f, (float)c.G / 255.0f, (float)c.B / 255.0f });
+      return (new float[] { c.R / 255.0f, c.G / 255.0f, c.B / 255.0f });
     }
 
     public static float[] getColorValue(Vector3 c)
     {
-      return (new float[] { (float)c.X, (float)c.Y, (float)c.Z });
+      return (new float[] { c.X, c.Y, c.Z });
     }
 
     public static Vector2 mousePosToWorldCoord(Vector2 mousePos, Vector2 screenTranslation)

@@ -92,8 +92,7 @@ namespace PlantGame.Events
                     break;
             }
             // An EventType outside these cases leaves sEvent as it was, null on first use.
-            Texture2D tex = TextureManager.Get(sEvent);
-            eventString = tex;
+            eventString = TextureManager.Get(sEvent);
         }
 
         public void SetEffectBackground(EffectType type)
@@ -112,8 +111,7 @@ namespace PlantGame.Events
                     sBack = "event-neutral";
                     break;
             }
-            Texture2D tex = TextureManager.Get(sBack);
-            background = tex;
+            background = TextureManager.Get(sBack);
         }
 
         public void SetWeatherBackground(WeatherType type)
@@ -137,8 +135,7 @@ namespace PlantGame.Events
                     break;
                 
             }
-            Texture2D tex = TextureManager.Get(sBack);
-            background = tex;
+            background = TextureManager.Get(sBack);
         }
     }
 }

@@ -26,7 +26,7 @@ namespace PlantGame
         private const float BLOOM = 1;
 
         //final game rectangle
-        public Rectangle GAMESCREEN = new Rectangle(0, 0, 6400, 720);
+        public Rectangle GAMESCREEN = new Rectangle(0, 0, GAMEWIDTH, HEIGHT);
 
         public static List<GoalBox> goalBoxes = new List<GoalBox>();
         //managers
@@ -47,7 +47,7 @@ namespace PlantGame
 
         //constant variables
         public static Vector2 sunEdges = new Vector2(2400, 5000);
-        public static Vector2 screenSize = new Vector2(1280, 720);
+        public static Vector2 screenSize = new Vector2(WIDTH, HEIGHT);
 
         //random variables
         public static Random random = new Random();

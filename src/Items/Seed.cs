@@ -33,9 +33,9 @@ namespace PlantGame.Items
         {
             base.Update(time);
             angle += rotationDirection;
-            // 680 is the floor height; the first update below it starts the burst and hides the
-            // sprite.
-            if (position.Y > 680f)
+            // DIRTSTART is the floor height; the first update below it starts the burst and hides
+            // the sprite.
+            if (position.Y > Game1.DIRTSTART)
             {
                 if (seedParticles == null)
                 {
@@ -56,7 +56,7 @@ namespace PlantGame.Items
                     if (seedParticles.ActiveParticlesCount <= 0)
                     {
                         isDead = true;
-                        return new Plant(new Vector2(position.X, 680f), plantType);
+                        return new Plant(new Vector2(position.X, Game1.DIRTSTART), plantType);
                     }
                     else
                     {

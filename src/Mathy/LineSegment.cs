@@ -68,10 +68,10 @@ namespace PlantGame.Mathy
             Vector2 upVert = CalcIntersection(p2, testPoint, p1, uV);
             Vector2 endVert = CalcIntersection(p2, testPoint, p1, eV);
 
-            // The floor is the fixed line y = 680 across a 1280 wide world, the same height at
-            // which seeds land.
-            Vector2 floorp1 = new Vector2(0, 680);
-            Vector2 floorp2 = new Vector2(1280, 680);
+            // The floor is the fixed line y = DIRTSTART across a WIDTH wide world, the same height
+            // at which seeds land.
+            Vector2 floorp1 = new Vector2(0, Game1.DIRTSTART);
+            Vector2 floorp2 = new Vector2(Game1.WIDTH, Game1.DIRTSTART);
 
             Vector2 newUVert = CalcIntersection(floorp1, floorp2, p1, uV);
             Vector2 newEVert = CalcIntersection(floorp1, floorp2, p1, eV);

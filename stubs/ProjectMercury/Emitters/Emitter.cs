@@ -72,7 +72,6 @@ namespace ProjectMercury.Emitters
 
         internal void Trigger(Vector2 position)
         {
-            if (particles == null) Initialise();
             int release = (int)ReleaseQuantity + (Random.NextDouble() < ReleaseQuantity % 1 ? 1 : 0);
             for (int i = 0; i < release && count < particles.Length; i++)
             {
